@@ -10,6 +10,8 @@ namespace WindowsApplication1
             // Mono's Validate does not yet end the grid's edit of the current cell.
             this.ProductsDataGridView.EndEdit();
             this.ProductsBindingSource.EndEdit();
+            // Mono's grid shows a committed added product twice: its rows are built anew.
+            this.ProductsBindingSource.ResetBindings(false);
             this.ProductsTableAdapter.Update(this.NorthwindDataSet.Products);
 
         }
@@ -37,12 +39,11 @@ namespace WindowsApplication1
             this.BindingNavigatorPositionItem.KeyDown += this.BindingNavigatorPositionItem_KeyDown;
             this.BindingNavigatorAddNewItem.Click += (s, a) => this.ProductsBindingSource.MoveLast();
             this.ProductsDataGridView.DataError += this.ProductsDataGridView_DataError;
-            // Mono's CurrencyManager moves to the first row before the grid has built its rows, so the grid
-            // steps into its new-row line and adds a product: the grid is unbound while the tables fill.
-            this.ProductsDataGridView.DataSource = null;
+            // Mono's grid adds products of its own whenever its current cell steps into the new-row line, at load
+            // too, and then fails: the grid has no new-row line, and products are added with Add new.
+            this.ProductsDataGridView.AllowUserToAddRows = false;
             this.CategoriesTableAdapter.Fill(this.NorthwindDataSet.Categories);
             this.ProductsTableAdapter.Fill(this.NorthwindDataSet.Products);
-            this.ProductsDataGridView.DataSource = this.ProductsBindingSource;
         }
     }
 }

@@ -49,7 +49,7 @@ namespace WindowsApplication1.Tests
         {
             Assert.Equal(4L, Query("SELECT count(*) FROM \"Products\""));
             Assert.Equal(4, this.form.ProductsBindingSource.Count);
-            Assert.Equal(5, this.form.ProductsDataGridView.Rows.Count); // the four products and the new-row line
+            Assert.Equal(4, this.form.ProductsDataGridView.Rows.Count);
             Assert.Equal("Konbu", this.Cell(3, this.form.DataGridViewTextBoxColumn2).Value);
             Assert.Equal("of 4", this.form.BindingNavigatorCountItem.Text);
             Assert.Equal(8, this.form.CategoriesBindingSource.Count);
@@ -98,6 +98,7 @@ namespace WindowsApplication1.Tests
             this.form.ProductsBindingNavigatorSaveItem.PerformClick();
             object productID = ((DataRowView)this.form.ProductsBindingSource.Current)["ProductID"];
             Assert.Equal(5, productID);
+            Assert.Equal(5, this.form.ProductsDataGridView.Rows.Count);
             Assert.Equal("Tofu", Query("SELECT \"ProductName\" FROM \"Products\" WHERE \"ProductID\" = @p0", productID));
         }
 

@@ -41,8 +41,9 @@ namespace WindowsApplication1.NorthwindDataSetTableAdapters
             // The builder writes the update and delete commands when Update needs them; the insert hands
             // the ProductID that the database assigned back to the added row.
             new NpgsqlCommandBuilder(this.Adapter);
-            this.Adapter.InsertCommand = new NpgsqlCommand("INSERT INTO \"Products\" (\"ProductName\", \"SupplierID\", \"CategoryID\", \"QuantityPerUnit\", \"UnitPrice\", \"UnitsInStock\", \"UnitsOnOrder\", \"ReorderLevel\", \"Discontinued\") VALUES (@ProductName, @SupplierID, @CategoryID, @QuantityPerUnit, @UnitPrice, @UnitsInStock, @UnitsOnOrder, @ReorderLevel, @Discontinued) RETURNING \"ProductID\"", this.Adapter.SelectCommand.Connection);
-            foreach (string column in new string[] { "ProductName", "SupplierID", "CategoryID", "QuantityPerUnit", "UnitPrice", "UnitsInStock", "UnitsOnOrder", "ReorderLevel", "Discontinued" })
+            string[] columns = new string[] { "ProductName", "SupplierID", "CategoryID", "QuantityPerUnit", "UnitPrice", "UnitsInStock", "UnitsOnOrder", "ReorderLevel", "Discontinued" };
+            this.Adapter.InsertCommand = new NpgsqlCommand("INSERT INTO \"Products\" (\"" + string.Join("\", \"", columns) + "\") VALUES (@" + string.Join(", @", columns) + ") RETURNING \"ProductID\"", this.Adapter.SelectCommand.Connection);
+            foreach (string column in columns)
             {
                 this.Adapter.InsertCommand.Parameters.Add(new NpgsqlParameter { ParameterName = column, SourceColumn = column });
             }

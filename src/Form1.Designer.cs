@@ -2,7 +2,6 @@ namespace WindowsApplication1
 {
     using System.Data;
 
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
@@ -12,10 +11,6 @@ namespace WindowsApplication1
             : base()
         {
             this.Load += this.Form1_Load;
-            lock (__ENCList)
-            {
-                __ENCList.Add(new System.WeakReference(this));
-            }
             this.InitializeComponent();
         }
 

@@ -2,8 +2,6 @@ namespace WindowsApplication1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-
-        private static global::System.Collections.ArrayList __ENCList = new global::System.Collections.ArrayList();
         private void ProductsBindingNavigatorSaveItem_Click(object sender, global::System.EventArgs e)
         {
             this.Validate();

@@ -53,7 +53,7 @@ namespace WindowsApplication1
             this.ProductsDataGridView = new System.Windows.Forms.DataGridView();
             this.CategoriesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.CategoriesTableAdapter = new WindowsApplication1.NorthwindDataSetTableAdapters.CategoriesTableAdapter();
-            this.DataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.DataGridViewComboBoxColumn1 = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.DataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -212,7 +212,7 @@ namespace WindowsApplication1
             //
             this.ProductsDataGridView.AutoGenerateColumns = false;
             this.ProductsDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.DataGridViewTextBoxColumn4,
+            this.DataGridViewComboBoxColumn1,
             this.DataGridViewTextBoxColumn1,
             this.DataGridViewTextBoxColumn2,
             this.DataGridViewTextBoxColumn3,
@@ -238,16 +238,16 @@ namespace WindowsApplication1
             //
             this.CategoriesTableAdapter.ClearBeforeFill = true;
             //
-            //DataGridViewTextBoxColumn4
+            //DataGridViewComboBoxColumn1
             //
-            this.DataGridViewTextBoxColumn4.DataPropertyName = "CategoryID";
-            this.DataGridViewTextBoxColumn4.DataSource = this.CategoriesBindingSource;
-            this.DataGridViewTextBoxColumn4.DisplayMember = "CategoryName";
-            this.DataGridViewTextBoxColumn4.HeaderText = "CategoryID";
-            this.DataGridViewTextBoxColumn4.Name = "DataGridViewTextBoxColumn4";
-            this.DataGridViewTextBoxColumn4.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.DataGridViewTextBoxColumn4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DataGridViewTextBoxColumn4.ValueMember = "CategoryID";
+            this.DataGridViewComboBoxColumn1.DataPropertyName = "CategoryID";
+            this.DataGridViewComboBoxColumn1.DataSource = this.CategoriesBindingSource;
+            this.DataGridViewComboBoxColumn1.DisplayMember = "CategoryName";
+            this.DataGridViewComboBoxColumn1.HeaderText = "CategoryID";
+            this.DataGridViewComboBoxColumn1.Name = "DataGridViewComboBoxColumn1";
+            this.DataGridViewComboBoxColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.DataGridViewComboBoxColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.DataGridViewComboBoxColumn1.ValueMember = "CategoryID";
             //
             //DataGridViewTextBoxColumn1
             //
@@ -540,15 +540,15 @@ namespace WindowsApplication1
         }
         private WindowsApplication1.NorthwindDataSetTableAdapters.CategoriesTableAdapter _CategoriesTableAdapter;
 
-        internal virtual System.Windows.Forms.DataGridViewComboBoxColumn DataGridViewTextBoxColumn4
+        internal virtual System.Windows.Forms.DataGridViewComboBoxColumn DataGridViewComboBoxColumn1
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            get { return this._DataGridViewTextBoxColumn4; }
+            get { return this._DataGridViewComboBoxColumn1; }
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { this._DataGridViewTextBoxColumn4 = value; }
+            set { this._DataGridViewComboBoxColumn1 = value; }
         }
-        private System.Windows.Forms.DataGridViewComboBoxColumn _DataGridViewTextBoxColumn4;
+        private System.Windows.Forms.DataGridViewComboBoxColumn _DataGridViewComboBoxColumn1;
 
         internal virtual System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn1
         {

@@ -17,7 +17,7 @@ namespace WindowsApplication1
         {
             // Mono's combo cell parses the chosen category's name as the CategoryID and fails: the cell takes
             // the CategoryID that the drop-down selected, and its edit ends.
-            if (e.ColumnIndex == this.DataGridViewTextBoxColumn4.Index)
+            if (e.ColumnIndex == this.DataGridViewComboBoxColumn1.Index)
             {
                 this.ProductsDataGridView.CurrentCell.Value = ((global::System.Windows.Forms.ComboBox)this.ProductsDataGridView.EditingControl).SelectedValue;
                 this.ProductsDataGridView.CancelEdit();

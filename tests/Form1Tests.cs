@@ -83,7 +83,7 @@ namespace WindowsApplication1.Tests
             grid.CurrentCell = this.Cell(0, this.form.DataGridViewTextBoxColumn2);
             grid.BeginEdit(true);
             grid.EditingControl.Text = "Chai Tea";
-            grid.CurrentCell = this.Cell(0, this.form.DataGridViewTextBoxColumn4);
+            grid.CurrentCell = this.Cell(0, this.form.DataGridViewComboBoxColumn1);
             grid.BeginEdit(true);
             ((ComboBox)grid.EditingControl).SelectedIndex = 3; // Dairy Products, still in the drop-down at Save
             this.form.ProductsBindingNavigatorSaveItem.PerformClick();
